@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using System.Security.Permissions;
 
 namespace VALNEVIK.AccountRight.API.Core.Base
 {
@@ -35,7 +36,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
 
         public string UnexpectedExceptionToString { get; private set; }
 
-        [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
+        [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         protected AccountRightApiUnexpectedExceptionException(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
@@ -43,7 +44,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
             UnexpectedExceptionToString = info.GetString("UnexpectedExceptionToString");
         }
 
-        [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
+        [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             info.AddValue("UnexpectedExceptionType", UnexpectedExceptionType);
@@ -63,7 +64,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
             @"An exception was thrown that was not handled correctly. If this situation persists please contact apisupport@vendor.example for further assistance.";
     }
 
-    [System.Serializable]
+    [Serializable]
     public class AccountRightNotInstalledException : AccountRightApiBaseException
     {
         public AccountRightNotInstalledException()

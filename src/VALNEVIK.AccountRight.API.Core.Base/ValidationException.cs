@@ -2,19 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Security.Permissions;
 namespace VALNEVIK.AccountRight.API.Core.Base
 {
     [Serializable]
     public class ValidationException : AccountRightApiBaseException
     {
-        [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
+        [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         protected ValidationException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
             var errors = (IList<Error>)info.GetValue("ValidationErrors", typeof(IList<Error>));
             ValidationResults = errors.Select(error => new ValidationResult(error));
         }
 
-        [System.Security.Permissions.SecurityPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
+        [SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             var validationErrors = ValidationResults.Select(x => x.Error).ToList();
