@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace VALNEVIK.AccountRight.API.Core.Base
@@ -46,7 +47,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
     {
         public ErrorList(IEnumerable<Error> errors)
         {
-            Errors = System.Linq.Enumerable.ToArray<Error>(errors);
+            Errors = errors.ToArray();
             Information = "Warning, error messages have not been finalised in this release and may change";
         }
 
@@ -60,7 +61,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
     [Serializable]
     public class ValidationResult
     {
-        public ValidationResult(Core.Base.Error error)
+        public ValidationResult(Error error)
         {
             Error = error;
         }
@@ -70,7 +71,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
             Suppressed = new ValidationResult(null);
         }
 
-        public Core.Base.Error Error { get; private set; }
+        public Error Error { get; private set; }
         
         public int ErrorCode
         {
@@ -93,7 +94,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
         public ValidationResult(ValidationErrorCodes errorCodes, string propertyName)
         {
             propertyName = propertyName ?? "<< Unknown Property Name >>";
-            Error = Core.Base.Error.CreateError((int)errorCodes, errorCodes.ToString(), propertyName);
+            Error = Error.CreateError((int)errorCodes, errorCodes.ToString(), propertyName);
             
         }
 
@@ -104,7 +105,7 @@ namespace VALNEVIK.AccountRight.API.Core.Base
 
         public ValidationResult(ValidationErrorCodes errorCode, string additionalDetails, Severity severity, string customErrorMessage)
         {
-            Error = Core.Base.Error.CreateError((int)errorCode, errorCode.ToString(), customErrorMessage ?? errorCode.ToMessage(additionalDetails), additionalDetails, severity);
+            Error = Error.CreateError((int)errorCode, errorCode.ToString(), customErrorMessage ?? errorCode.ToMessage(additionalDetails), additionalDetails, severity);
            
         }
         
